@@ -1,6 +1,3 @@
-using   er;
-
-
 namespace     et_AdaptiveShadowDistance {
     
     /// <summary>
