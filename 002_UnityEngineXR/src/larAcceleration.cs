@@ -1,4 +1,3 @@
-using UnityEngine.XR;
 using System.Runtime.CompilerServices;
 
 namespace UnityEngine.XR
